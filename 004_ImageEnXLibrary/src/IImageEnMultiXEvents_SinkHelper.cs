@@ -4,7 +4,7 @@ namespace ImageEnXLibrary
 
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ClassInterface(ClassInterfaceType.None)]
-	public sealed partial class IImageEnMultiXEvents_SinkHelper
+	public sealed partial class IImageEnMultiXEvents_SinkHelper : IImageEnMultiXEvents
 	{
 		/// <summary>
 		/// Each forwarder raises the event only when a handler is attached; with none, the call is

@@ -1714,6 +1714,128 @@ namespace ImageEnXLibrary
         /// </summary>
         [DispId(699)]
         void AddSoftShadow2([Optional] [DefaultParameterValue(3d)] double Radius, [Optional] [DefaultParameterValue(3)] int OffsetX, [Optional] [DefaultParameterValue(3)] int OffsetY, [Optional] [DefaultParameterValue(true)] bool AdaptSize, [Optional] [DefaultParameterValue("")] [MarshalAs(UnmanagedType.BStr)] ref string ShadowColor, int Intensity = 100);
+        
+        /// <summary>
+        /// The properties that AxImageEnX reads and sets, declared after every method so that no
+        /// existing member moves in the vtable.
+        /// </summary>
+        [DispId(285)]
+        bool AutoAdjustDPI { get; set; }
+        
+        [DispId(288)]
+        int MaxSelectionDistance { get; set; }
+        
+        [DispId(291)]
+        bool ForceALTKey { get; set; }
+        
+        [DispId(301)]
+        bool HasAlphaChannel { get; set; }
+        
+        [DispId(304)]
+        bool Printing { get; set; }
+        
+        [DispId(315)]
+        string FiltersInitialDir { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(317)]
+        int RedoCount { get; set; }
+        
+        [DispId(323)]
+        int UndoLocation { get; set; }
+        
+        [DispId(324)]
+        int UndoLimit { get; set; }
+        
+        [DispId(326)]
+        int UndoCount { get; set; }
+        
+        [DispId(336)]
+        int PrintingFilterOnSubsampling { get; set; }
+        
+        [DispId(337)]
+        int PrintOrientation { get; set; }
+        
+        [DispId(338)]
+        int PrintPageHeight { get; set; }
+        
+        [DispId(339)]
+        int PrintPageWidth { get; set; }
+        
+        [DispId(340)]
+        int PrintPageNumber { get; set; }
+        
+        [DispId(341)]
+        int PrinterIndex { get; set; }
+        
+        [DispId(342)]
+        int PrintersCount { get; set; }
+        
+        [DispId(344)]
+        bool FilteredAdjustDPI { get; set; }
+        
+        [DispId(347)]
+        [ComAliasName("System.Int32")]
+        int hWnd { get; set; }
+        
+        [DispId(349)]
+        bool IsEmpty { get; set; }
+        
+        [DispId(354)]
+        bool SimplifiedParamsDialogs { get; set; }
+        
+        [DispId(356)]
+        bool SelectionCutBorders { get; set; }
+        
+        [DispId(357)]
+        bool SelectionMarkOuter { get; set; }
+        
+        [DispId(358)]
+        bool SelectionCanScroll { get; set; }
+        
+        [DispId(353)]
+        string CanvasBrushColor { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(361)]
+        int CanvasBrushStyle { get; set; }
+        
+        [DispId(362)]
+        string CanvasPenColor { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(363)]
+        int CanvasPenMode { get; set; }
+        
+        [DispId(364)]
+        int CanvasPenStyle { get; set; }
+        
+        [DispId(365)]
+        int CanvasPenWidth { get; set; }
+        
+        [DispId(367)]
+        bool UseNonLZW { get; set; }
+        
+        [DispId(372)]
+        int CanvasCopyMode { get; set; }
+        
+        [DispId(386)]
+        string CanvasFontColor { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(387)]
+        string CanvasFontName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(388)]
+        int CanvasFontPitch { get; set; }
+        
+        [DispId(389)]
+        int CanvasFontSize { get; set; }
+        
+        [DispId(395)]
+        int LayersCount { get; set; }
+        
+        [DispId(396)]
+        int LayersCurrent { get; set; }
+        
+        [DispId(407)]
+        string ProxyAddress { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
     }
 }
 #pragma warning restore CS1591

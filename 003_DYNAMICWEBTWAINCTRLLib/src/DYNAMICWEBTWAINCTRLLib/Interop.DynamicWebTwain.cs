@@ -79,9 +79,13 @@ namespace DYNAMICWEBTWAINCTRLLib {
         void OnImageAreaDeselected([System.Runtime.InteropServices.In()] short sImageIndex);
         
         /// <summary>
-        /// Id 15 is skipped, so the control never reaches this interface through 15; adding a
-        /// method there must not reuse an existing id.
+        /// The control passes its Cancel object by reference, so a handler may set Cancelled on it
+        /// or hand back another object.
         /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnInternetTransferPercentageEx([System.Runtime.InteropServices.In()] short sPercent, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref ICancel pCancel);
+        
         [System.Runtime.InteropServices.DispIdAttribute(16)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void OnPostLoad([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Path, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [System.Runtime.InteropServices.In()] int Type);
@@ -190,10 +194,9 @@ namespace DYNAMICWEBTWAINCTRLLib {
         }
         
         /// <summary>
-        /// No member of the events interface declares this method, so the control can only reach it
-        /// through a name lookup on the dispatch interface, not by dispatch id.
+        /// The control reaches this method through the events interface, by dispatch id 15.
         /// </summary>
-        public void OnInternetTransferPercentageEx(short a, ref Cancel b) {
+        public void OnInternetTransferPercentageEx(short a, ref ICancel b) {
             if ((this.m_OnInternetTransferPercentageExDelegate != null)) {
                 // The Cancel object passes by reference, so a handler may replace it and the
                 // caller sees the replacement as well as any change to its Cancelled value.
