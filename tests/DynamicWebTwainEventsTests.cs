@@ -65,4 +65,16 @@ public class DynamicWebTwainEventsTests
         control.Raise("OnImageAreaSelected", (short)2, 10, 20, 30, 40);
         Assert.Equal(new[] { 2, 10, 20, 30, 40 }, got);
     }
+
+    [Fact]
+    public void DisposeUnadvisesEverySinkLeft()
+    {
+        int events = 0;
+        provider.add_OnPostTransfer(() => events++);
+        provider.add_OnMouseClick(index => events++);
+        provider.Dispose();
+        control.Raise("OnPostTransfer");
+        control.Raise("OnMouseClick", (short)1);
+        Assert.Equal(0, events);
+    }
 }
