@@ -58,8 +58,6 @@ namespace ComponentFactory.Krypton.Toolkit
 
     public class KryptonLabel : Label
     {
-        private LabelStyle m_LabelStyle;
-
         public KryptonLabel()
         {
             Values = new ControlValues(this);
@@ -72,19 +70,13 @@ namespace ComponentFactory.Krypton.Toolkit
         /// </summary>
         public LabelStyle LabelStyle
         {
-            get { return m_LabelStyle; }
-            set
-            {
-                m_LabelStyle = value;
-                Font = new Font(Font, value == LabelStyle.BoldControl ? FontStyle.Bold : FontStyle.Regular);
-            }
+            get { return Font.Bold ? LabelStyle.BoldControl : LabelStyle.NormalControl; }
+            set { Font = new Font(Font, value == LabelStyle.BoldControl ? FontStyle.Bold : FontStyle.Regular); }
         }
     }
 
     public class KryptonCheckBox : CheckBox
     {
-        private LabelStyle m_LabelStyle;
-
         public KryptonCheckBox()
         {
             Values = new ControlValues(this);
@@ -97,12 +89,8 @@ namespace ComponentFactory.Krypton.Toolkit
         /// </summary>
         public LabelStyle LabelStyle
         {
-            get { return m_LabelStyle; }
-            set
-            {
-                m_LabelStyle = value;
-                Font = new Font(Font, value == LabelStyle.BoldControl ? FontStyle.Bold : FontStyle.Regular);
-            }
+            get { return Font.Bold ? LabelStyle.BoldControl : LabelStyle.NormalControl; }
+            set { Font = new Font(Font, value == LabelStyle.BoldControl ? FontStyle.Bold : FontStyle.Regular); }
         }
     }
 }
