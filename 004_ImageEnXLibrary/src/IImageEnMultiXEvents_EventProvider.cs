@@ -930,8 +930,8 @@ namespace ImageEnXLibrary
 		}
 		public void Dispose()
 		{
-			// Runs the finalization cleanup now, then suppresses the finalizer so the garbage
-			// collector does not run it a second time.
+			// Runs the cleanup in Finalize now. That is a plain method, not a finalizer, so the
+			// garbage collector never runs it a second time.
 			this.Finalize();
 			GC.SuppressFinalize(this);
 		}

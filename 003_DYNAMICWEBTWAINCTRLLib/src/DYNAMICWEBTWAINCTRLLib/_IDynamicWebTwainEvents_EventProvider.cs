@@ -1051,10 +1051,10 @@ namespace DYNAMICWEBTWAINCTRLLib
         //implements System.IDisposable
         public void Dispose()
 	    {
-		    // The cleanup runs through the finalizer method, called directly here.
+		    // The cleanup runs through the Finalize method, called directly here.
 		    Finalize();
-            // Keeps the finalizer from running again for this object after the explicit call
-            // above.
+            // Finalize is a plain method, not a finalizer, so the garbage collector never runs it
+            // again after the explicit call above.
             System.GC.SuppressFinalize(this);
 	    }
 	}
