@@ -140,15 +140,15 @@ namespace DYNAMICWEBTWAINCTRLLib {
         /// The short value is handed to the handler unchanged; no range or bounds check is made
         /// here.
         /// </summary>
-        public void OnMouseClick(short a) {
+        public void OnMouseClick(short sImageIndex) {
             if ((this.m_OnMouseClickDelegate != null)) {
-                this.m_OnMouseClickDelegate(a);
+                this.m_OnMouseClickDelegate(sImageIndex);
             }
         }
         
-        public void OnMouseMove(short a) {
+        public void OnMouseMove(short sImageIndex) {
             if ((this.m_OnMouseMoveDelegate != null)) {
-                this.m_OnMouseMoveDelegate(a);
+                this.m_OnMouseMoveDelegate(sImageIndex);
             }
         }
         
@@ -157,50 +157,50 @@ namespace DYNAMICWEBTWAINCTRLLib {
         /// whatever it sets goes back to the control; with no handler attached, the flag returns to
         /// the control unchanged.
         /// </summary>
-        public void OnInternetTransferPercentage(short a, ref bool b) {
+        public void OnInternetTransferPercentage(short sPercent, ref bool pbCancel) {
             if ((this.m_OnInternetTransferPercentageDelegate != null)) {
-                this.m_OnInternetTransferPercentageDelegate(a, out b);
+                this.m_OnInternetTransferPercentageDelegate(sPercent, out pbCancel);
             }
         }
         
-        public void OnMouseRightClick(short a) {
+        public void OnMouseRightClick(short sImageIndex) {
             if ((this.m_OnMouseRightClickDelegate != null)) {
-                this.m_OnMouseRightClickDelegate(a);
+                this.m_OnMouseRightClickDelegate(sImageIndex);
             }
         }
         
-        public void OnMouseDoubleClick(short a) {
+        public void OnMouseDoubleClick(short sImageIndex) {
             if ((this.m_OnMouseDoubleClickDelegate != null)) {
-                this.m_OnMouseDoubleClickDelegate(a);
+                this.m_OnMouseDoubleClickDelegate(sImageIndex);
             }
         }
         
-        public void OnTopImageInTheViewChanged(short a) {
+        public void OnTopImageInTheViewChanged(short sImageIndex) {
             if ((this.m_OnTopImageInTheViewChangedDelegate != null)) {
-                this.m_OnTopImageInTheViewChangedDelegate(a);
+                this.m_OnTopImageInTheViewChangedDelegate(sImageIndex);
             }
         }
         
-        public void OnImageAreaSelected(short a, int b, int c, int d, int e) {
+        public void OnImageAreaSelected(short sImageIndex, int left, int top, int right, int bottom) {
             if ((this.m_OnImageAreaSelectedDelegate != null)) {
-                this.m_OnImageAreaSelectedDelegate(a, b, c, d, e);
+                this.m_OnImageAreaSelectedDelegate(sImageIndex, left, top, right, bottom);
             }
         }
         
-        public void OnImageAreaDeselected(short a) {
+        public void OnImageAreaDeselected(short sImageIndex) {
             if ((this.m_OnImageAreaDeselectedDelegate != null)) {
-                this.m_OnImageAreaDeselectedDelegate(a);
+                this.m_OnImageAreaDeselectedDelegate(sImageIndex);
             }
         }
         
         /// <summary>
         /// The control reaches this method through the events interface, by dispatch id 15.
         /// </summary>
-        public void OnInternetTransferPercentageEx(short a, ref ICancel b) {
+        public void OnInternetTransferPercentageEx(short sPercent, ref ICancel pCancel) {
             if ((this.m_OnInternetTransferPercentageExDelegate != null)) {
                 // The Cancel object passes by reference, so a handler may replace it and the
                 // caller sees the replacement as well as any change to its Cancelled value.
-                this.m_OnInternetTransferPercentageExDelegate(a, ref b);
+                this.m_OnInternetTransferPercentageExDelegate(sPercent, ref pCancel);
             }
         }
         
@@ -208,9 +208,9 @@ namespace DYNAMICWEBTWAINCTRLLib {
         /// Both strings arrive as BSTRs and are passed on without null or empty checks, so handlers
         /// must accept either.
         /// </summary>
-        public void OnPostLoad(string a, string b, int c) {
+        public void OnPostLoad(string Path, string Name, int Type) {
             if ((this.m_OnPostLoadDelegate != null)) {
-                this.m_OnPostLoadDelegate(a, b, c);
+                this.m_OnPostLoadDelegate(Path, Name, Type);
             }
         }
         

@@ -10,38 +10,38 @@ namespace ImageEnXLibrary
 		/// Each forwarder raises the event only when a handler is attached; with none, the call is
 		/// silently dropped.
 		/// </summary>
-		public void OnProgress(int a)
+		public void OnProgress(int per)
 		{
 			if (this.m_OnProgressDelegate != null)
 			{
-				this.m_OnProgressDelegate(a);
+				this.m_OnProgressDelegate(per);
 				return;
 			}
 		}
 
-		public void OnViewChange(int a)
+		public void OnViewChange(int Change)
 		{
 			if (this.m_OnViewChangeDelegate != null)
 			{
-				this.m_OnViewChangeDelegate(a);
+				this.m_OnViewChangeDelegate(Change);
 				return;
 			}
 		}
 
-		public void OnImageSelect(int a)
+		public void OnImageSelect(int idx)
 		{
 			if (this.m_OnImageSelectDelegate != null)
 			{
-				this.m_OnImageSelectDelegate(a);
+				this.m_OnImageSelectDelegate(idx);
 				return;
 			}
 		}
 
-		public void OnDrawProgress(int a, int b)
+		public void OnDrawProgress(int per, int idx)
 		{
 			if (this.m_OnDrawProgressDelegate != null)
 			{
-				this.m_OnDrawProgressDelegate(a, b);
+				this.m_OnDrawProgressDelegate(per, idx);
 				return;
 			}
 		}
@@ -68,47 +68,47 @@ namespace ImageEnXLibrary
 		/// Passing by ref lets a subscriber's change to the key reach the COM caller through this
 		/// sink.
 		/// </summary>
-		public void OnKeyPress(ref short a)
+		public void OnKeyPress(ref short Key)
 		{
 			if (this.m_OnKeyPressDelegate != null)
 			{
-				this.m_OnKeyPressDelegate(ref a);
+				this.m_OnKeyPressDelegate(ref Key);
 				return;
 			}
 		}
 
-		public void OnMouseDown(int a, string b, int c, int d)
+		public void OnMouseDown(int Button, string Shift, int x, int y)
 		{
 			if (this.m_OnMouseDownDelegate != null)
 			{
-				this.m_OnMouseDownDelegate(a, b, c, d);
+				this.m_OnMouseDownDelegate(Button, Shift, x, y);
 				return;
 			}
 		}
 
-		public void OnMouseMove(string a, int b, int c)
+		public void OnMouseMove(string Shift, int x, int y)
 		{
 			if (this.m_OnMouseMoveDelegate != null)
 			{
-				this.m_OnMouseMoveDelegate(a, b, c);
+				this.m_OnMouseMoveDelegate(Shift, x, y);
 				return;
 			}
 		}
 
-		public void OnMouseUp(int a, string b, int c, int d)
+		public void OnMouseUp(int Button, string Shift, int x, int y)
 		{
 			if (this.m_OnMouseUpDelegate != null)
 			{
-				this.m_OnMouseUpDelegate(a, b, c, d);
+				this.m_OnMouseUpDelegate(Button, Shift, x, y);
 				return;
 			}
 		}
 
-		public void OnImageDeselect(int a)
+		public void OnImageDeselect(int idx)
 		{
 			if (this.m_OnImageDeselectDelegate != null)
 			{
-				this.m_OnImageDeselectDelegate(a);
+				this.m_OnImageDeselectDelegate(idx);
 				return;
 			}
 		}

@@ -5,14 +5,14 @@ namespace ImageEnXLibrary
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class IImageEnXEvents_SinkHelper : IImageEnXEvents
     {
-        public void OnProgress(int a)
+        public void OnProgress(int per)
         {
             // The null test means an event arriving before a handler is attached, or after it is
             // cleared, is dropped silently instead of throwing inside the component's callback.
             // Every method below follows the same pattern.
             if (m_OnProgressDelegate != null)
             {
-                m_OnProgressDelegate(a);
+                m_OnProgressDelegate(per);
                 return;
             }
         }
@@ -26,14 +26,14 @@ namespace ImageEnXLibrary
             }
         }
 
-        public void OnMeasureHint(ref string a, double b)
+        public void OnMeasureHint(ref string text, double Value)
         {
             if (m_OnMeasureHintDelegate != null)
             {
                 // Because the text is passed by reference, whatever the handler writes into it is
                 // what the component receives back after the call. With no handler, the text goes
                 // back unchanged.
-                m_OnMeasureHintDelegate(ref a, b);
+                m_OnMeasureHintDelegate(ref text, Value);
                 return;
             }
         }
@@ -47,20 +47,20 @@ namespace ImageEnXLibrary
             }
         }
 
-        public void OnDragLenEnd(double a)
+        public void OnDragLenEnd(double Value)
         {
             if (m_OnDragLenEndDelegate != null)
             {
-                m_OnDragLenEndDelegate(a);
+                m_OnDragLenEndDelegate(Value);
                 return;
             }
         }
 
-        public void OnViewChange(int a)
+        public void OnViewChange(int Change)
         {
             if (m_OnViewChangeDelegate != null)
             {
-                m_OnViewChangeDelegate(a);
+                m_OnViewChangeDelegate(Change);
                 return;
             }
         }
@@ -119,86 +119,86 @@ namespace ImageEnXLibrary
             }
         }
 
-        public void OnKeyPress(ref short a)
+        public void OnKeyPress(ref short Key)
         {
             if (m_OnKeyPressDelegate != null)
             {
                 // The key code is passed by reference, so a handler can replace it before the
                 // component goes on with it. With no handler, the component gets its own value
                 // back.
-                m_OnKeyPressDelegate(ref a);
+                m_OnKeyPressDelegate(ref Key);
                 return;
             }
         }
 
-        public void OnNewObject(int a)
+        public void OnNewObject(int hobj)
         {
             if (m_OnNewObjectDelegate != null)
             {
-                m_OnNewObjectDelegate(a);
+                m_OnNewObjectDelegate(hobj);
                 return;
             }
         }
 
-        public void OnMouseMove(string a, int b, int c)
+        public void OnMouseMove(string Shift, int x, int y)
         {
             if (m_OnMouseMoveDelegate != null)
             {
                 // The three mouse arguments, and the four in the down and up events that follow,
                 // are passed on in the order received, so a handler must take them in that same
                 // order.
-                m_OnMouseMoveDelegate(a, b, c);
+                m_OnMouseMoveDelegate(Shift, x, y);
                 return;
             }
         }
 
-        public void OnMouseDown(int a, string b, int c, int d)
+        public void OnMouseDown(int Button, string Shift, int x, int y)
         {
             if (m_OnMouseDownDelegate != null)
             {
-                m_OnMouseDownDelegate(a, b, c, d);
+                m_OnMouseDownDelegate(Button, Shift, x, y);
                 return;
             }
         }
 
-        public void OnMouseUp(int a, string b, int c, int d)
+        public void OnMouseUp(int Button, string Shift, int x, int y)
         {
             if (m_OnMouseUpDelegate != null)
             {
-                m_OnMouseUpDelegate(a, b, c, d);
+                m_OnMouseUpDelegate(Button, Shift, x, y);
                 return;
             }
         }
 
-        public void OnKeyUp(ref int a, string b)
+        public void OnKeyUp(ref int Key, string Shift)
         {
             if (m_OnKeyUpDelegate != null)
             {
                 // Both the key-up and text-key-down handlers get the key code by reference. Any
                 // value they store is returned to the component and the string argument goes one
                 // way only.
-                m_OnKeyUpDelegate(ref a, b);
+                m_OnKeyUpDelegate(ref Key, Shift);
                 return;
             }
         }
 
-        public void OnSpecialKey(int a, ref bool b)
+        public void OnSpecialKey(int CharCode, ref bool Handled)
         {
             if (m_OnSpecialKeyDelegate != null)
             {
                 // The flag is passed by reference so the handler can set it and have the component
                 // read it after this call returns. When nothing is attached it is left as the
                 // component sent it.
-                m_OnSpecialKeyDelegate(a, ref b);
+                m_OnSpecialKeyDelegate(CharCode, ref Handled);
                 return;
             }
         }
 
-        public void OnTextKeyDown(ref int a, string b)
+        public void OnTextKeyDown(ref int Key, string Shift)
         {
             if (m_OnTextKeyDownDelegate != null)
             {
-                m_OnTextKeyDownDelegate(ref a, b);
+                m_OnTextKeyDownDelegate(ref Key, Shift);
                 return;
             }
         }
@@ -221,20 +221,20 @@ namespace ImageEnXLibrary
             }
         }
 
-        public void OnUserSelectObject(int a)
+        public void OnUserSelectObject(int hobj)
         {
             if (m_OnUserSelectObjectDelegate != null)
             {
-                m_OnUserSelectObjectDelegate(a);
+                m_OnUserSelectObjectDelegate(hobj);
                 return;
             }
         }
 
-        public void OnUserDeselectObject(int a)
+        public void OnUserDeselectObject(int hobj)
         {
             if (m_OnUserDeselectObjectDelegate != null)
             {
-                m_OnUserDeselectObjectDelegate(a);
+                m_OnUserDeselectObjectDelegate(hobj);
                 return;
             }
         }
